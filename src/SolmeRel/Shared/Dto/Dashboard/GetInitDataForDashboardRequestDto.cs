@@ -1,0 +1,9 @@
+namespace SolmeRel.Shared.Dto.Dashboard;
+
+/// <summary>
+/// GetInitDataForDashboardRequestDto
+/// </summary>
+public class GetInitDataForDashboardRequestDto
+{
+
+}

@@ -1,0 +1,18 @@
+using System.Text.Json.Serialization;
+
+namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Benefit;
+[global::Orleans.GenerateSerializer(GenerateFieldIds = global::Orleans.GenerateFieldIds.PublicProperties)]
+[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+public sealed class GetSubFirmBenefitInformationByPeriodIdResponseDto
+{
+    [JsonPropertyName("subBenefitCategoryId")]
+    public long SubBenefitCategoryId { get; set; }
+    [JsonPropertyName("subBenefitCategoryName")]
+    public string SubBenefitCategoryName { get; set; }
+    [JsonPropertyName("hasTransferableBudgetBenefit")]
+    public bool HasTransferableBudgetBenefit { get; set; }
+    [JsonPropertyName("isDefaultTrfBudget")]
+    public bool IsDefaultTrfBudget { get; set; }
+    [JsonPropertyName("profiles")]
+    public System.Collections.Generic.List<long> Profiles { get; set; } = [];
+}

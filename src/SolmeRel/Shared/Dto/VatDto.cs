@@ -1,0 +1,16 @@
+using Orleans;
+
+namespace SolmeRel.Shared.Dto;
+
+/// <summary>
+/// Field ids follow the public properties, so keep their names and order stable.
+/// </summary>
+[GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
+public sealed class VatDto
+{
+    public decimal Vat { get; init; }
+
+    public short ServiceId { get; init; }
+
+    public decimal ComVat { get; init; }
+}
