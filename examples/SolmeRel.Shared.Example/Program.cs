@@ -1,0 +1,21 @@
+using System.ComponentModel.DataAnnotations;
+using Microsoft.Extensions.DependencyInjection;
+using Orleans.Serialization;
+using SolmeRel.Shared.Common;
+using SolmeRel.Shared.Models;
+
+// The library's start: the Orleans serializer with this library's codecs.
+var services = new ServiceCollection().AddSerializer().BuildServiceProvider();
+var serializer = services.GetRequiredService<Serializer>();
+var copier = services.GetRequiredService<DeepCopier>();
+
+var filter = new PageFilterRequestDto { Page = 2, PageSize = 40, SortColumnName = "Name", FilterColumnNames = ["Name"] };
+var read = serializer.Deserialize<PageFilterRequestDto>(serializer.SerializeToArray(filter))!;
+var copy = copier.Copy(read)!;
+Console.WriteLine($"PageFilterRequestDto round trip: page {read.Page}, size {read.PageSize}, sort {read.SortColumnName}; copy sorts by {copy.SortColumnName}");
+
+// A request model checked as callers check it.
+var login = new LoginModel { Username = "user" };
+var results = new List<ValidationResult>();
+var valid = Validator.TryValidateObject(login, new ValidationContext(login), results, true);
+Console.WriteLine($"LoginModel valid: {valid}; {string.Join("; ", results.Select(r => r.ErrorMessage))}");
