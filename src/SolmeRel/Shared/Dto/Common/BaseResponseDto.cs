@@ -1,0 +1,8 @@
+using Orleans;
+
+namespace SolmeRel.Shared.Dto.Common;
+
+[GenerateSerializer]
+public class BaseResponseDto
+{
+}

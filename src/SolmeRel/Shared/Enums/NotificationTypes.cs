@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Enums;
+
+public enum NotificationTypes
+{
+    Bilgi
+}
