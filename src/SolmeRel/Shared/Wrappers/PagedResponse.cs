@@ -63,7 +63,7 @@ public sealed class PagedResponse<T> : Response<T> where T : IEnumerable
         // of 0 makes Convert.ToInt32 throw OverflowException.
         int num = Convert.ToInt32(Math.Ceiling((double)TotalRecords / PageSize));
         TotalPages = num;
-        HasNext = PageNumber != TotalPages;
+        HasNext = PageNumber < TotalPages;
         HasPrevious = PageNumber != 1;
         // One-based record range. Page 3 of size 10 over 25 records gives FirstPage 21, and
         // LastPage is clamped to 25.
