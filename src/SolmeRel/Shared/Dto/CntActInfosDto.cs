@@ -1,4 +1,3 @@
-using SolmeRel.Utilities.ValueSet;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
@@ -12,7 +11,7 @@ namespace SolmeRel.Shared.Dto;
 /// output unchanged. Both send dates are nullable, so a record can carry contact details with no
 /// SMS or mail date recorded.
 /// </summary>
-[GenerateSerializer]
+[GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
 [ImmutableObject(true), DataContract]
 [XmlRoot("CntActInfos", Namespace = "http://MisatroTypes.company.example")]
 public class CntActInfosDto

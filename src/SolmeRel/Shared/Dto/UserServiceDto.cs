@@ -6,7 +6,6 @@ namespace SolmeRel.Shared.Dto;
 /// Field ids come from the public properties here, so a rename or reorder can change the wire
 /// format.
 /// </summary>
-[GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
 public sealed class UserServiceDto
 {
     public decimal FirmId { get; init; }

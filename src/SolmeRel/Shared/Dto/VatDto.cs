@@ -5,7 +5,6 @@ namespace SolmeRel.Shared.Dto;
 /// <summary>
 /// Field ids follow the public properties, so keep their names and order stable.
 /// </summary>
-[GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
 public sealed class VatDto
 {
     public decimal Vat { get; init; }

@@ -2,9 +2,7 @@ using Orleans;
 using Orleans.Concurrency;
 using Orleans.Serialization;
 using SolmeRel.Shared.Dto.Common;
-using SolmeRel.Shared.Dto.Request;
 using SolmeRel.Utilities;
-using SolmeRel.Utilities.Interfaces;
 
 namespace SolmeRel.Shared.Dto.MainLayout;
 

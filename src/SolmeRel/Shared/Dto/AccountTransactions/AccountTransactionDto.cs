@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.AccountTransactions;
+
+[GenerateSerializer]
+public class AccountTransactionDto
+{
+}

@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.Balance;
+
+[GenerateSerializer]
+public class BalanceInfosDto
+{
+}

@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.OrderHistory;
+
+[GenerateSerializer]
+public class OrderListResponseDto
+{
+}

@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Models;
+
+[GenerateSerializer]
+public class ContactsModel
+{
+}
