@@ -13,6 +13,8 @@ var filter = new PageFilterRequestDto { Page = 2, PageSize = 40, SortColumnName 
 var read = serializer.Deserialize<PageFilterRequestDto>(serializer.SerializeToArray(filter))!;
 var copy = copier.Copy(read)!;
 Console.WriteLine($"PageFilterRequestDto round trip: page {read.Page}, size {read.PageSize}, sort {read.SortColumnName}; copy sorts by {copy.SortColumnName}");
+var vat = copier.Copy(serializer.Deserialize<SolmeRel.Shared.Dto.VatDto>(serializer.SerializeToArray(new SolmeRel.Shared.Dto.VatDto { Vat = 20m, ServiceId = 1, ComVat = 0.2m })))!;
+Console.WriteLine($"VatDto round trip (committed codec): vat {vat.Vat}, service {vat.ServiceId}, commission vat {vat.ComVat}");
 
 // A request model checked as callers check it.
 var login = new LoginModel { Username = "user" };

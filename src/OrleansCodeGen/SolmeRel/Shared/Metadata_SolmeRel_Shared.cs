@@ -13,6 +13,14 @@ namespace OrleansCodeGen.SolmeRel.Shared
         protected override void ConfigureInner(global::Orleans.Serialization.Configuration.TypeManifestOptions config)
         {
             // common
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Codec_VatDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Codec_UserServiceDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Codec_VProductPeriodDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Copier_VatDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Copier_UserServiceDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Copier_VProductPeriodDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Activator_VatDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Activator_UserServiceDto));
 
             // orders
 
