@@ -15,8 +15,70 @@ namespace OrleansCodeGen.SolmeRel.Shared
             // common
 
             // orders
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Codec_ExcelLoadBalanceResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Codec_ExcelModelValidationDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Codec_GetInitDataForLoadBalanceOrderCheckRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Codec_PasscardLoadBalanceOrderBtnKaydetClickRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Codec_GetInitDataForInstructionResultResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Codec_InitDataForCreateNewOrderInstructionResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Codec_InitDataForOrderInstructionCheckResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Codec_OrderInstructionSelectableCardDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Codec_OrderInstructionSelectedCardDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Codec_AddCardsWithExcelRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Codec_DeleteCardsFromPassCardGridByIdsRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Codec_GetExistingUsersForCardOrderResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Codec_GetInitDataForCreateNewCardOrderResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Codec_GetNewCardDbValidationErrorListRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Codec_GrdOrderPasscardBulkInsertDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Codec_GrdOrderPasscardConfirmDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Codec_UpdateGrdOrderPasscardDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Codec_UsersOfOrderResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.TransportationAllowance.Codec_CorpTransNewCardCurrentContactResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.TransportationAllowance.Codec_CorpTransNewCardRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Copier_ExcelLoadBalanceResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Copier_ExcelModelValidationDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Copier_GetInitDataForLoadBalanceOrderCheckRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Copier_PasscardLoadBalanceOrderBtnKaydetClickRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Copier_GetInitDataForInstructionResultResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Copier_InitDataForCreateNewOrderInstructionResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Copier_InitDataForOrderInstructionCheckResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Copier_OrderInstructionSelectableCardDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Copier_OrderInstructionSelectedCardDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Copier_AddCardsWithExcelRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Copier_DeleteCardsFromPassCardGridByIdsRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Copier_GetExistingUsersForCardOrderResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Copier_GetInitDataForCreateNewCardOrderResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Copier_GetNewCardDbValidationErrorListRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Copier_GrdOrderPasscardBulkInsertDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Copier_GrdOrderPasscardConfirmDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Copier_UpdateGrdOrderPasscardDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Copier_UsersOfOrderResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.TransportationAllowance.Copier_CorpTransNewCardCurrentContactResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.TransportationAllowance.Copier_CorpTransNewCardRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Activator_ExcelLoadBalanceResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Activator_ExcelModelValidationDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Activator_GetInitDataForLoadBalanceOrderCheckRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder.Activator_PasscardLoadBalanceOrderBtnKaydetClickRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Activator_GetInitDataForInstructionResultResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Activator_InitDataForCreateNewOrderInstructionResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Activator_InitDataForOrderInstructionCheckResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Activator_OrderInstructionSelectableCardDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Activator_OrderInstructionSelectedCardDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Activator_AddCardsWithExcelRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Activator_DeleteCardsFromPassCardGridByIdsRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Activator_GetExistingUsersForCardOrderResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Activator_GetInitDataForCreateNewCardOrderResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Activator_GetNewCardDbValidationErrorListRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Activator_GrdOrderPasscardBulkInsertDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Activator_UpdateGrdOrderPasscardDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Orders.Activator_UsersOfOrderResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.TransportationAllowance.Activator_CorpTransNewCardCurrentContactResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.TransportationAllowance.Activator_CorpTransNewCardRequestDto));
 
             // payments and users
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Codec_CreditCardsStatusControlDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Copier_CreditCardsStatusControlDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Activator_CreditCardsStatusControlDto));
 
             // flexo, flexo gift and kaws
 

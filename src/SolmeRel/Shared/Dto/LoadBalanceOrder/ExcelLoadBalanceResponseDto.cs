@@ -2,7 +2,6 @@ using SolmeRel.Shared.Dto.Flexo;
 using SolmeRel.Shared.Dto.Orders;
 
 namespace SolmeRel.Shared.Dto.LoadBalanceOrder;
-[GenerateSerializer]
 public sealed record ExcelLoadBalanceResponseDto
 {
     /// <summary>

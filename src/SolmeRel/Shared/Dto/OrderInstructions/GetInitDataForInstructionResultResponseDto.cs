@@ -4,7 +4,6 @@ using SolmeRel.Shared.Dto.Common;
 
 namespace SolmeRel.Shared.Dto.OrderInstructions;
 
-[GenerateSerializer]
 [SuppressMessage("ReSharper", "PropertyCanBeMadeInitOnly.Global")]
 public sealed class GetInitDataForInstructionResultResponseDto:BasePageInitDto{
     /// <summary>

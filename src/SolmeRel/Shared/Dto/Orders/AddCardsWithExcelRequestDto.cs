@@ -4,7 +4,6 @@ using Orleans;
 
 namespace SolmeRel.Shared.Dto.Orders;
 
-[GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
 public class AddCardsWithExcelRequestDto
 {
     [JsonPropertyName("serviceId")]

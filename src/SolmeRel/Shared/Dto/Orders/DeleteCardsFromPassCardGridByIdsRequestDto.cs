@@ -9,7 +9,6 @@ namespace SolmeRel.Shared.Dto.Orders;
 /// Field ids follow public properties, so reordering or renaming properties can break actor message
 /// compatibility.
 /// </summary>
-[GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
 public class DeleteCardsFromPassCardGridByIdsRequestDto
 {
     [JsonPropertyName("serviceId")]

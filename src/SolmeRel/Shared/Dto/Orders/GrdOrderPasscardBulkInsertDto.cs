@@ -4,7 +4,6 @@ using System.Text.Json.Serialization;
 
 namespace SolmeRel.Shared.Dto.Orders;
 
-[global::Orleans.GenerateSerializer]
 [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.15.10.0 (NJsonSchema v10.6.10.0 (Newtonsoft.Json v13.0.0.0))")]
 public sealed class GrdOrderPasscardBulkInsertDto
 {

@@ -6,7 +6,6 @@ using SolmeRel.Shared.Enums;
 namespace SolmeRel.Shared.Dto.Orders;
 
 [GeneratedCode("NJsonSchema", "13.15.10.0 (NJsonSchema v10.6.10.0 (Newtonsoft.Json v13.0.0.0))")]
-[GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
 public sealed class GrdOrderPasscardConfirmDto
 {
     [JsonPropertyName("id")]

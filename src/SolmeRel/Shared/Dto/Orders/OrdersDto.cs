@@ -1,11 +1,9 @@
 using System.Text.Json.Serialization;
 using SolmeRel.Utilities;
 using SolmeRel.Shared.Dto.Common;
-using SolmeRel.Shared.Validations.Common;
 using OrleansCodeGen.SolmeRel.Shared.Dto.Common;
 using Orleans.Serialization;
 using System.Collections.Generic;
-using SolmeRel.Shared.Util;
 
 namespace SolmeRel.Shared.Dto.Orders
 {

@@ -9,7 +9,6 @@ namespace SolmeRel.Shared.Dto.Orders
     /// <summary>
     /// Update order passcard request body.
     /// </summary>
-    [GenerateSerializer]
     [GeneratedCode("NJsonSchema", "13.15.10.0 (NJsonSchema v10.6.10.0 (Newtonsoft.Json v13.0.0.0))")]
     public sealed class UpdateGrdOrderPasscardDto
     {

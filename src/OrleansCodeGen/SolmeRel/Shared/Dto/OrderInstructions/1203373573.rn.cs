@@ -4,6 +4,106 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions {
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "8.0.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public sealed class Codec_GetInitDataForInstructionResultResponseDto : global::Orleans.Serialization.Codecs.IFieldCodec<global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto>, global::Orleans.Serialization.Codecs.IFieldCodec, global::Orleans.Serialization.Serializers.IBaseCodec<global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto>, global::Orleans.Serialization.Serializers.IBaseCodec  {
+        private readonly global::OrleansCodeGen.SolmeRel.Shared.Dto.Common.Codec_BasePageInitDto _baseTypeSerializer;
+        
+        private readonly global::System.Type _codecFieldType = typeof(global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto);
+        
+        private readonly global::System.Type _type0 = typeof(global::SolmeRel.Shared.Dto.OrderInstructions.TemplateInfosDto);
+        private readonly global::System.Type _type1 = typeof(global::SolmeRel.Shared.Dto.OrderInstructions.ActiveWarningInfosForInstructionDto);
+        
+        private readonly global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Codec_TemplateInfosDto _codec0;
+        private readonly global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Codec_ActiveWarningInfosForInstructionDto _codec1;
+        
+        public Codec_GetInitDataForInstructionResultResponseDto(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider) {
+            this._baseTypeSerializer = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::OrleansCodeGen.SolmeRel.Shared.Dto.Common.Codec_BasePageInitDto>(this, codecProvider);
+            this._codec0 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Codec_TemplateInfosDto>(this, codecProvider);
+            this._codec1 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::OrleansCodeGen.SolmeRel.Shared.Dto.OrderInstructions.Codec_ActiveWarningInfosForInstructionDto>(this, codecProvider);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto instance) where TBufferWriter : global::System.Buffers.IBufferWriter<byte> {
+            this._baseTypeSerializer.Serialize(ref writer, instance);
+            writer.WriteEndBase();
+            // TemplateInfos and ActiveWarningInfos take the ids 0 and 1 of the DTO's [Id] attributes.
+            this._codec0.WriteField(ref writer, 0, this._type0, instance.TemplateInfos);
+            this._codec1.WriteField(ref writer, 1, this._type1, instance.ActiveWarningInfos);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto instance) {
+            this._baseTypeSerializer.Deserialize(ref reader, instance);
+            uint fieldId = 0;
+            global::Orleans.Serialization.WireProtocol.Field header = default;
+            while (true) {
+                global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                if (header.IsEndBaseOrEndObject) {
+                    break;
+                }
+                
+                fieldId += header.FieldIdDelta;
+                if (fieldId == 0) {
+                    instance.TemplateInfos = this._codec0.ReadValue(ref reader, header);
+                    global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                    if (header.IsEndBaseOrEndObject) {
+                        break;
+                    }
+                    
+                    fieldId += header.FieldIdDelta;
+                }
+                
+                if (fieldId == 1) {
+                    instance.ActiveWarningInfos = this._codec1.ReadValue(ref reader, header);
+                    global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                    if (header.IsEndBaseOrEndObject) {
+                        break;
+                    }
+                    
+                    fieldId++;
+                }
+
+                global::Orleans.Serialization.Codecs.ConsumeFieldExtension.ConsumeUnknownField(ref reader, ref header);
+            }
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, global::System.Type expectedType, global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto value) where TBufferWriter : global::System.Buffers.IBufferWriter<byte> {
+            if (value is null || value.GetType() == typeof(global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto)) {
+                if (global::Orleans.Serialization.Codecs.ReferenceCodec.TryWriteReferenceField(ref writer, fieldIdDelta, expectedType, value)) {
+                    return;
+                }
+                
+                writer.WriteStartObject(fieldIdDelta, expectedType, this._codecFieldType);
+                this.Serialize(ref writer, value);
+                writer.WriteEndObject();
+            }
+            else {
+                global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.SerializeUnexpectedType(ref writer, fieldIdDelta, expectedType, value);
+            }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field) {
+            if (field.IsReference) {
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto, TReaderInput>(ref reader, field);
+            }
+            
+            field.EnsureWireTypeTagDelimited();
+            var fieldType = field.FieldType;
+            
+            if (fieldType is null || fieldType == _codecFieldType) {
+                var result = new global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto();
+                global::Orleans.Serialization.Codecs.ReferenceCodec.RecordObject(reader.Session, result);
+                this.Deserialize(ref reader, result);
+                return result;
+            }
+
+            return global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.DeserializeUnexpectedType<TReaderInput, global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto>(ref reader, ref field);
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "8.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public sealed class Copier_GetInitDataForInstructionResultResponseDto : global::Orleans.Serialization.Cloning.IDeepCopier<global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto>, global::Orleans.Serialization.Cloning.IDeepCopier, global::Orleans.Serialization.Cloning.IBaseCopier<global::SolmeRel.Shared.Dto.OrderInstructions.GetInitDataForInstructionResultResponseDto>, global::Orleans.Serialization.Cloning.IBaseCopier {
         private readonly global::OrleansCodeGen.SolmeRel.Shared.Dto.Common.Copier_BasePageInitDto _baseTypeCopier;
         

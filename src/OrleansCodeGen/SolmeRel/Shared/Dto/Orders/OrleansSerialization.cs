@@ -19,6 +19,152 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.Orders
 {
     using global::Orleans.Serialization.Cloning;
     /// <summary>
+    /// This codec writes the validation request as five tagged fields, 0 to 4, in the order the
+    /// copier below copies them.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "8.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public sealed class Codec_GetNewCardDbValidationErrorListRequestDto : global::Orleans.Serialization.Codecs.IFieldCodec<global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto>, global::Orleans.Serialization.Serializers.IBaseCodec<global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto>
+    {
+        private readonly global::System.Type _codecFieldType = typeof(global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto);
+        private readonly global::System.Type _type0 = typeof(global::System.Collections.Generic.List<global::SolmeRel.Shared.Dto.Orders.NewCardRequestDto>);
+        private readonly global::Orleans.Serialization.Codecs.ListCodec<global::SolmeRel.Shared.Dto.Orders.NewCardRequestDto> _codec0;
+        
+        public Codec_GetNewCardDbValidationErrorListRequestDto(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        {
+            this._codec0 = OrleansGeneratedCodeHelper.GetService<global::Orleans.Serialization.Codecs.ListCodec<global::SolmeRel.Shared.Dto.Orders.NewCardRequestDto>>(this, codecProvider);
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto instance) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
+        {
+            global::Orleans.Serialization.Codecs.Int32Codec.WriteField(ref writer, 0, instance.ServiceId);
+            global::Orleans.Serialization.Codecs.BoolCodec.WriteField(ref writer, 1, instance.IsNewCard);
+            global::Orleans.Serialization.Codecs.BoolCodec.WriteField(ref writer, 1, instance.IsVirtualCard);
+            this._codec0.WriteField(ref writer, 1, this._type0, instance.NewCards);
+            global::Orleans.Serialization.Codecs.BoolCodec.WriteField(ref writer, 1, instance.IsExcelUpload);
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto instance)
+        {
+            uint fieldId = 0;
+            var header = new global::Orleans.Serialization.WireProtocol.Field();
+            while (true)
+            {
+                global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                if (header.IsEndBaseOrEndObject)
+                {
+                    break;
+                }
+                
+                fieldId += header.FieldIdDelta;
+                if (fieldId == 0)
+                {
+                    instance.ServiceId = global::Orleans.Serialization.Codecs.Int32Codec.ReadValue(ref reader, header);
+                    global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                    if (header.IsEndBaseOrEndObject)
+                    {
+                        break;
+                    }
+                    
+                    fieldId += header.FieldIdDelta;
+                }
+                
+                if (fieldId == 1)
+                {
+                    instance.IsNewCard = global::Orleans.Serialization.Codecs.BoolCodec.ReadValue(ref reader, header);
+                    global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                    if (header.IsEndBaseOrEndObject)
+                    {
+                        break;
+                    }
+                    
+                    fieldId += header.FieldIdDelta;
+                }
+                
+                if (fieldId == 2)
+                {
+                    instance.IsVirtualCard = global::Orleans.Serialization.Codecs.BoolCodec.ReadValue(ref reader, header);
+                    global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                    if (header.IsEndBaseOrEndObject)
+                    {
+                        break;
+                    }
+                    
+                    fieldId += header.FieldIdDelta;
+                }
+                
+                if (fieldId == 3)
+                {
+                    instance.NewCards = this._codec0.ReadValue(ref reader, header);
+                    global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                    if (header.IsEndBaseOrEndObject)
+                    {
+                        break;
+                    }
+                    
+                    fieldId += header.FieldIdDelta;
+                }
+                
+                if (fieldId == 4)
+                {
+                    instance.IsExcelUpload = global::Orleans.Serialization.Codecs.BoolCodec.ReadValue(ref reader, header);
+                    global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                    if (header.IsEndBaseOrEndObject)
+                    {
+                        break;
+                    }
+                    
+                    fieldId++;
+                }
+                
+                global::Orleans.Serialization.Codecs.ConsumeFieldExtension.ConsumeUnknownField(ref reader, ref header);
+            }
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, global::System.Type expectedType, global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto value) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
+        {
+            if (value is null || value.GetType() == typeof(global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto))
+            {
+                if (global::Orleans.Serialization.Codecs.ReferenceCodec.TryWriteReferenceField<TBufferWriter>(ref writer, fieldIdDelta, expectedType, value))
+                {
+                    return;
+                }
+                
+                writer.WriteStartObject(fieldIdDelta, expectedType, this._codecFieldType);
+                this.Serialize(ref writer, value);
+                writer.WriteEndObject();
+                return;
+            }
+            
+            global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.SerializeUnexpectedType(ref writer, fieldIdDelta, expectedType, value);
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
+        {
+            if (field.IsReference)
+            {
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto, TReaderInput>(ref reader, field);
+            }
+            
+            field.EnsureWireTypeTagDelimited();
+            var fieldType = field.FieldType;
+            if (fieldType is null || fieldType == this._codecFieldType)
+            {
+                var result = new global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto();
+                global::Orleans.Serialization.Codecs.ReferenceCodec.RecordObject(reader.Session, result);
+                this.Deserialize(ref reader, result);
+                return result;
+            }
+            
+            return global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.DeserializeUnexpectedType<TReaderInput, global::SolmeRel.Shared.Dto.Orders.GetNewCardDbValidationErrorListRequestDto>(ref reader, ref field);
+        }
+    }
+    
+    /// <summary>
     /// This copier deep-copies the validation request. Apart from the NewCards list, every member
     /// is copied by plain assignment.
     /// </summary>

@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.CreditCards;
+
+[GenerateSerializer]
+public class CreditCardInfosForApproveDialogDto
+{
+}

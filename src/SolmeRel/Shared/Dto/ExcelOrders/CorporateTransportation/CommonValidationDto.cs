@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.ExcelOrders.CorporateTransportation;
+
+[GenerateSerializer]
+public record CommonValidationDto
+{
+}

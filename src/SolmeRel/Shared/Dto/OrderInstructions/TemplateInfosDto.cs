@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.OrderInstructions;
+
+[GenerateSerializer]
+public class TemplateInfosDto
+{
+}

@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.TransportationAllowance;
+
+[GenerateSerializer]
+public class CorpTransNewCardCurrentContactRequestDto
+{
+}
