@@ -17,6 +17,61 @@ namespace OrleansCodeGen.SolmeRel.Shared
             // orders
 
             // payments and users
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Codec_CreditCardSaveResultDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Copier_CreditCardSaveResultDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Activator_CreditCardSaveResultDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Codec_CreditCardVerifyResultDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Copier_CreditCardVerifyResultDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Codec_CreditCardsStatusControlDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Copier_CreditCardsStatusControlDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards.Activator_CreditCardsStatusControlDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CardOperations.Codec_CardBlockageDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CardOperations.Copier_CardBlockageDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CardOperations.Activator_CardBlockageDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CardOperations.Codec_CardCloseDataDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CardOperations.Copier_CardCloseDataDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.CardOperations.Activator_CardCloseDataDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Codec_ChangePasswordRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Copier_ChangePasswordRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Activator_ChangePasswordRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Codec_CheckConfirmPasswordPageResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Copier_CheckConfirmPasswordPageResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Activator_CheckConfirmPasswordPageResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Codec_ConfirmPasswordRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Copier_ConfirmPasswordRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Activator_ConfirmPasswordRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Codec_ConfirmPasswordResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Copier_ConfirmPasswordResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Activator_ConfirmPasswordResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Codec_GetInitDataForUserOperationsResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Copier_GetInitDataForUserOperationsResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Activator_GetInitDataForUserOperationsResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Codec_GetUserInfoFromUserCodeResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Copier_GetUserInfoFromUserCodeResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.UserOperations.Activator_GetUserInfoFromUserCodeResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobilePaymentAuth.Codec_InitDataForMPAResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobilePaymentAuth.Copier_InitDataForMPAResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobilePaymentAuth.Activator_InitDataForMPAResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobilePaymentAuth.Codec_MobilContactsResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobilePaymentAuth.Copier_MobilContactsResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobilePaymentAuth.Activator_MobilContactsResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobilePaymentAuth.Codec_MPAApprovalStatusResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobilePaymentAuth.Copier_MPAApprovalStatusResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobilePaymentAuth.Activator_MPAApprovalStatusResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobileCheque.Copier_InitDataForAnonymMobileChqResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobileCheque.Codec_InitDataCreateNewOrderForMobileChqResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobileCheque.Copier_InitDataCreateNewOrderForMobileChqResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobileCheque.Activator_InitDataCreateNewOrderForMobileChqResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.MobileCheque.Codec_InitDataForAnonymMobileChqResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Merlin.Codec_MerlinBaseHeaderResponse));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Merlin.Copier_MerlinBaseHeaderResponse));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Merlin.Activator_MerlinBaseHeaderResponse));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Merlin.Codec_MerlinBaseUpdateContactRelationResponse));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Merlin.Copier_MerlinBaseUpdateContactRelationResponse));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Merlin.Activator_MerlinBaseUpdateContactRelationResponse));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Merlin.Codec_MerlinBaseUpdateContactResponse));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Merlin.Copier_MerlinBaseUpdateContactResponse));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Merlin.Activator_MerlinBaseUpdateContactResponse));
 
             // flexo, flexo gift and kaws
 

@@ -55,7 +55,8 @@ public enum CreditCardStatus
     [Description("Onayla")]
     WaitingConfirm,
     [Description("Ekle ve Aktive Et")]
-    AddSystem
+    AddSystem,
+    Unknown
 }
 
 public enum MisatroCardType

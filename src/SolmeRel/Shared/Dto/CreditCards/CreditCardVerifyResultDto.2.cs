@@ -7,8 +7,7 @@ namespace SolmeRel.Shared.Dto.CreditCards;
 /// Orleans gives each public property a field id from its declaration, so reordering, inserting or
 /// removing properties can break compatibility with serialized copies.
 /// </summary>
-[GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
-public class CreditCardVerifyResultDto
+public partial class CreditCardVerifyResultDto
 {
     /// <summary>
     /// The JSON names are set explicitly and must match the wire field names exactly, so renaming a

@@ -7,8 +7,7 @@ namespace SolmeRel.Shared.Dto.CreditCards
     /// Adds no members of its own; everything serialized comes from ValidationDto, which must also
     /// be serializable by Orleans.
     /// </summary>
-    [GenerateSerializer]
-    public class CreditCardVerifyResultDto : ValidationDto
+    public partial class CreditCardVerifyResultDto : ValidationDto
     {
     }
 }

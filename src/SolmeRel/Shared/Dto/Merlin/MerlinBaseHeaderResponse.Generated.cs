@@ -7,7 +7,6 @@ namespace SolmeRel.Shared.Dto.Merlin
     /// Header response from Merlin API for upline services.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.20.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v13.0.0.0))")]
-    [GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
     public class MerlinBaseHeaderResponse
     {
         /// <summary>

@@ -5,7 +5,6 @@ using System.Text.Json.Serialization;
 
 namespace SolmeRel.Shared.Dto.MobilePaymentAuth;
 
-[global::Orleans.GenerateSerializer(GenerateFieldIds = global::Orleans.GenerateFieldIds.PublicProperties)]
 public class MobilContactsResponseDto : BasePageInitDto
 {
     #region Properties

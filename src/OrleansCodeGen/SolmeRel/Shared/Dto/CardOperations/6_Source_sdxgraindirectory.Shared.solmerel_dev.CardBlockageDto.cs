@@ -205,7 +205,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.CardOperations
                 return placeholder;
             }
 
-            return OrleansGeneratedCodeHelper.DeserializeUnexpectedType<TReaderInput, global::SolmeRel.Shared.Dto.CardOperations.CardBlockageDto>(ref reader, field);
+            return OrleansGeneratedCodeHelper.DeserializeUnexpectedType<TReaderInput, global::SolmeRel.Shared.Dto.CardOperations.CardBlockageDto>(ref reader, ref field);
         }
     }
 

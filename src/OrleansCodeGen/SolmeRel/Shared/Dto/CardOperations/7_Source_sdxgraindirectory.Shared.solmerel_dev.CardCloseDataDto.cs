@@ -345,7 +345,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.CardOperations
                 return placeholder;
             }
 
-            return OrleansGeneratedCodeHelper.DeserializeUnexpectedType<TReaderInput, global::SolmeRel.Shared.Dto.CardOperations.CardCloseDataDto>(ref reader, field);
+            return OrleansGeneratedCodeHelper.DeserializeUnexpectedType<TReaderInput, global::SolmeRel.Shared.Dto.CardOperations.CardCloseDataDto>(ref reader, ref field);
         }
     }
 
