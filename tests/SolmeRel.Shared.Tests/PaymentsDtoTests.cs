@@ -20,7 +20,8 @@ public class PaymentsDtoTests
     // Serialized, read back and deep-copied: every public value survives both, and the copy is a new object.
     private static void AssertTransport<T>(T value) where T : class
     {
-        var read = Services.GetRequiredService<Serializer>().Deserialize<T>(Services.GetRequiredService<Serializer>().SerializeToArray(value));
+        var serializer = Services.GetRequiredService<Serializer>();
+        var read = serializer.Deserialize<T>(serializer.SerializeToArray(value));
         var copy = Services.GetRequiredService<DeepCopier>().Copy(read);
         Assert.Equal(JsonSerializer.Serialize(value), JsonSerializer.Serialize(read));
         Assert.Equal(JsonSerializer.Serialize(value), JsonSerializer.Serialize(copy));
