@@ -10,9 +10,9 @@ public class ProceedToConfirmFlexoPyOrderRequestDto
 {
     public List<NewCardRequestDto> NewCardRequestDtos { get; set; }
     
-    public string AffCategoryId { get; set; }
+    public decimal AffCategoryId { get; set; }
     
-    public string AffContractId { get; set; }
+    public long AffContractId { get; set; }
     
     /// <summary>
     /// True when the cards came from a spreadsheet upload.

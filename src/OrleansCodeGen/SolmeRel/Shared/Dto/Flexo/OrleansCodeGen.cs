@@ -33,7 +33,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.Flexo
             _codec3 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::Orleans.Serialization.Codecs.ListCodec<global::SolmeRel.Shared.Dto.Flexo.BranchOrderChqForFlexoMBResponseDto>>(this, codecProvider);
             _codec4 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::Orleans.Serialization.Codecs.ListCodec<global::SolmeRel.Shared.Dto.MobileCheque.MobileChequeOrderDto>>(this, codecProvider);
             _codec0 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::OrleansCodeGen.SolmeRel.BE.Data.Dto.Orders.Codec_OrderDateDto>(this, codecProvider);
-            _codec1 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::OrleansCodeGen.SolmeRel.Shared.Dto.Flexo.Codec_PaymentDetailsDto>(this, codecProvider);
+            _codec1 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::OrleansCodeGen.SolmeRel.Shared.Dto.Codec_PaymentDetailsDto>(this, codecProvider);
             _codec2 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::Orleans.Serialization.Codecs.IFieldCodec<global::SolmeRel.Shared.Enums.MisatroPaymentType>>(this, codecProvider);
         }
 
@@ -222,7 +222,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.Flexo
             _copier2 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::Orleans.Serialization.Codecs.ListCopier<global::SolmeRel.Shared.Dto.Flexo.BranchOrderChqForFlexoMBResponseDto>>(this, codecProvider);
             _copier3 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::Orleans.Serialization.Codecs.ListCopier<global::SolmeRel.Shared.Dto.MobileCheque.MobileChequeOrderDto>>(this, codecProvider);
             _copier0 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::OrleansCodeGen.SolmeRel.BE.Data.Dto.Orders.Copier_OrderDateDto>(this, codecProvider);
-            _copier1 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::OrleansCodeGen.SolmeRel.Shared.Dto.Flexo.Copier_PaymentDetailsDto>(this, codecProvider);
+            _copier1 = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.GetService<global::OrleansCodeGen.SolmeRel.Shared.Dto.Copier_PaymentDetailsDto>(this, codecProvider);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

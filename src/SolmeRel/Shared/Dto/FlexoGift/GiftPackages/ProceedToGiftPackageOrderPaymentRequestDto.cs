@@ -9,7 +9,6 @@ using System = global::System;
 #pragma warning disable 1591 // Disable "CS1591 Missing XML comment for publicly visible type or member"
 #pragma warning disable 8073 // Disable "CS8073 The result of the expression is always 'false' since a value of type 'T' is never equal to 'null' of type 'T?'"
 
-[Orleans.GenerateSerializer(GenerateFieldIds = Orleans.GenerateFieldIds.PublicProperties)]
 [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
 public sealed class ProceedToGiftPackageOrderPaymentRequestDto 
 {

@@ -2,7 +2,6 @@ namespace SolmeRel.Shared.Dto.FlexoGift.GiftPackages;
 
 using System = global::System;
 
-[Orleans.GenerateSerializer(GenerateFieldIds = Orleans.GenerateFieldIds.PublicProperties)]
 public sealed class ProceedToGiftPackageOrderRequestDto 
 {
     /// <summary>

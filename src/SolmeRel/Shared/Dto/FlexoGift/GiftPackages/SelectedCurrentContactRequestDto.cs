@@ -4,7 +4,6 @@ using System = global::System;
 using global::SolmeRel.Shared.Enums;
 
 
-[Orleans.GenerateSerializer(GenerateFieldIds = Orleans.GenerateFieldIds.PublicProperties)]
 [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
 public sealed class SelectedCurrentContactRequestDto 
 {

@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.Flexo;
+
+[GenerateSerializer]
+public class BranchOrderChqForFlexoMBResponseDto
+{
+}

@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.FlexoGift.GiftPackages;
+
+[GenerateSerializer]
+public class BranchResponseDto
+{
+}

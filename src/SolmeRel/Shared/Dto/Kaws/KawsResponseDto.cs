@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.Kaws;
+
+[GenerateSerializer]
+public class KawsResponseDto
+{
+}

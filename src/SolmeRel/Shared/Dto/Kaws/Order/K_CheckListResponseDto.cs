@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.Kaws.Order;
+
+[GenerateSerializer]
+public class K_CheckListResponseDto
+{
+}

@@ -1,0 +1,6 @@
+namespace SolmeRel.Shared.Dto.Orders;
+
+[GenerateSerializer]
+public class NewCardRequestDto
+{
+}
