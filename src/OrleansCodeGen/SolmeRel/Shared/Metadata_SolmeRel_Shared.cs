@@ -19,6 +19,52 @@ namespace OrleansCodeGen.SolmeRel.Shared
             // payments and users
 
             // flexo, flexo gift and kaws
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Flexo.Codec_InitDataForCreateNewFlexoMBOrderResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Flexo.Codec_ProceedToConfirmFlexoPyOrderRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Codec_ProceedToGiftPackageOrderPaymentRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Codec_ProceedToGiftPackageOrderPaymentResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Codec_ProceedToGiftPackageOrderRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Codec_SelectedCurrentContactRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Codec_K_OrderDetailInfoResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Codec_K_OrderHeaderDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Codec_K_OrderHeaderInputDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Codec_K_OrderLineInput));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Codec_K_RemoveOrderLineRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Codec_K_RemoveOrderLineResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Codec_CancelOrderResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Codec_CreateOrderHeaderRequestDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Codec_CreateOrderHeaderResponseDto));
+            config.Serializers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Codec_GetFlexoCategoriesRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Flexo.Copier_ProceedToConfirmFlexoPyOrderRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Flexo.Copier_InitDataForCreateNewFlexoMBOrderResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Copier_ProceedToGiftPackageOrderPaymentRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Copier_ProceedToGiftPackageOrderPaymentResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Copier_ProceedToGiftPackageOrderRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Copier_SelectedCurrentContactRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Copier_GetFlexoCategoriesRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Copier_K_OrderDetailInfoResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Copier_K_OrderHeaderDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Copier_K_OrderHeaderInputDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Copier_K_OrderLineInput));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Copier_K_RemoveOrderLineRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Copier_K_RemoveOrderLineResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Copier_CancelOrderResponseDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Copier_CreateOrderHeaderRequestDto));
+            config.Copiers.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Copier_CreateOrderHeaderResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Flexo.Activator_InitDataForCreateNewFlexoMBOrderResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Activator_ProceedToGiftPackageOrderPaymentRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Activator_ProceedToGiftPackageOrderPaymentResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Activator_ProceedToGiftPackageOrderRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Activator_SelectedCurrentContactRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Activator_K_OrderDetailInfoResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Activator_K_OrderHeaderDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Activator_K_OrderHeaderInputDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Activator_K_OrderLineInput));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Activator_K_RemoveOrderLineRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Activator_K_RemoveOrderLineResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Activator_CancelOrderResponseDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Activator_CreateOrderHeaderRequestDto));
+            config.Activators.Add(typeof(global::OrleansCodeGen.SolmeRel.Shared.Dto.Kaws.Order.Activator_CreateOrderHeaderResponseDto));
 
             // multibenefit
         }
