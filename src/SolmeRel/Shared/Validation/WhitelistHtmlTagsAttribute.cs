@@ -29,7 +29,7 @@ public sealed class WhitelistHtmlTagsAttribute : ValidationAttribute
     /// Initializes a new instance of the WhitelistHtmlTagsAttribute class
     /// </summary>
     /// <param name="allowedTags">Collection of allowed tags</param>
-    public WhitelistHtmlTagsAttribute(string[] allowedTags) : base("Invalid html tags detected")
+    public WhitelistHtmlTagsAttribute(params string[] allowedTags) : base("Invalid html tags detected")
     {
         AllowedTags = allowedTags;
     }

@@ -1,6 +1,5 @@
 using Orleans;
 using SolmeRel.Shared.Dto.Common;
-using SolmeRel.Utilities.Enums;
 
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client;
 

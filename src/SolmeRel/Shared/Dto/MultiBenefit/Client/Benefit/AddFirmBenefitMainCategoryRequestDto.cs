@@ -6,7 +6,7 @@ using System.Text.Json.Serialization;
 
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Benefit
 {
-    [GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)][GeneratedCode("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    [GeneratedCode("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public sealed class AddFirmBenefitMainCategoryRequestDto {
         [JsonPropertyName("name")]
         [Required(AllowEmptyStrings = false, ErrorMessage = "Hak tanımı adı boş girilemez")]

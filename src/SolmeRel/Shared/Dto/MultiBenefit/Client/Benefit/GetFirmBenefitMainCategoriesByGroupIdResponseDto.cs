@@ -1,4 +1,3 @@
-using SolmeRel.Shared.Constants;
 using System.Runtime.Serialization;
 
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Benefit

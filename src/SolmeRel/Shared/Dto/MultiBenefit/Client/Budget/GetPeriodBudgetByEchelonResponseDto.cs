@@ -5,7 +5,7 @@ using System.Text.Json.Serialization;
 
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Budget
 {
-    [GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)][GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    [GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public sealed class GetPeriodBudgetByEchelonResponseDto {
         [JsonPropertyName("echelonId")]
         public int EchelonId { get; set; } 

@@ -4,7 +4,6 @@ using SolmeRel.Shared.Validation;
 
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client.EmailTemplate;
 
-[Orleans.GenerateSerializer(GenerateFieldIds = Orleans.GenerateFieldIds.PublicProperties)]
 public sealed class AddEmailTemplateRequestDto
 {
     /// <summary>

@@ -7,7 +7,6 @@ using System;
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client.EmailTemplate
 {
     [GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
-    [Orleans.GenerateSerializer(GenerateFieldIds = Orleans.GenerateFieldIds.PublicProperties)]
     public sealed class DeleteEmailTemplateRequestDto
     {
         [JsonPropertyName("emailTemplateId")]

@@ -1,6 +1,5 @@
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client.EmailTemplate
 {
-    [Orleans.GenerateSerializer(GenerateFieldIds = Orleans.GenerateFieldIds.PublicProperties)]
     public sealed class EmailTemplateCategoryResponseDto
     {
         public int Id { get; set; }

@@ -4,7 +4,6 @@ using System.Text.Json.Serialization;
 
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client.EmailTemplate;
 
-[Orleans.GenerateSerializer(GenerateFieldIds = Orleans.GenerateFieldIds.PublicProperties)]
 public sealed class InitDataForEmailTemplateAddingResponseDto
 {
     /// <summary>

@@ -13,7 +13,6 @@ namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Period
     /// </summary>
     [GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
     
-    [GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
     public sealed class GetPeriodDetailByPeriodIdResponseDto
     {
         [JsonPropertyName("periodName")]

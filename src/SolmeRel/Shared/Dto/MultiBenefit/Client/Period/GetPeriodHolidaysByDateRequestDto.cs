@@ -14,7 +14,6 @@ namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Period
     /// </summary>
     [GeneratedCode("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
     
-    [GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
     public sealed class GetPeriodHolidaysByDateRequestDto
     {
         [JsonPropertyName("workDays")]

@@ -5,7 +5,6 @@ using Orleans;
 
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Period;
 
-[GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
 
 [GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
 public sealed class GetPeriodSummaryResponseDto

@@ -5,7 +5,6 @@ using Orleans;
 
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Period;
 
-[GenerateSerializer(GenerateFieldIds = GenerateFieldIds.PublicProperties)]
 
 [GeneratedCode("NJsonSchema", "14.0.3.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
 public sealed class GetSubBenefitByProfileIdAndPeriodIdResponseDto

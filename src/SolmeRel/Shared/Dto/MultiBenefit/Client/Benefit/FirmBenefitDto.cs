@@ -1,0 +1,8 @@
+using Orleans;
+
+namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Benefit;
+
+[GenerateSerializer]
+public class FirmBenefitDto
+{
+}

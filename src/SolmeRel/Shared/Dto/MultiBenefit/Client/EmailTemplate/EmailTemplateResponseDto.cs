@@ -1,0 +1,12 @@
+namespace SolmeRel.Shared.Dto.MultiBenefit.Client.EmailTemplate;
+
+/// <summary>
+/// Served by the committed Orleans codec, copier and activator under src/OrleansCodeGen, so it
+/// carries no [GenerateSerializer]; its members are the fields those classes read and write.
+/// </summary>
+public class EmailTemplateResponseDto
+{
+    public int CategoryId { get; set; }
+    public string Name { get; set; }
+    public string TemplateBody { get; set; }
+}

@@ -1,0 +1,21 @@
+using SolmeRel.Shared.Enums;
+
+namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Period;
+
+/// <summary>
+/// Served by the committed Orleans codec, copier and activator under src/OrleansCodeGen, so it
+/// carries no [GenerateSerializer]; its members are the fields those classes read and write.
+/// </summary>
+public class GetPeriodByFirmIdResponseDto
+{
+    public PeriodStatusEnum StatusId { get; set; }
+    public decimal Budget { get; set; }
+    public int TotalWorkDayCount { get; set; }
+    public DateTime EndDate { get; set; }
+    public int Id { get; set; }
+    public sbyte? WeekWorkdays { get; set; }
+    public string Name { get; set; }
+    public DateTime PollEndDate { get; set; }
+    public DateTime StartDate { get; set; }
+    public int TotalHolidayCount { get; set; }
+}

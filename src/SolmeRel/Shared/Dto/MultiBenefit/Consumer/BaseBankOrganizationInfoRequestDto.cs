@@ -1,0 +1,8 @@
+using Orleans;
+
+namespace SolmeRel.Shared.Dto.MultiBenefit.Consumer;
+
+[GenerateSerializer]
+public class BaseBankOrganizationInfoRequestDto
+{
+}

@@ -1,0 +1,13 @@
+using SolmeRel.Shared.Dto.Common;
+
+namespace SolmeRel.Shared.Dto.MultiBenefit.Employee;
+
+/// <summary>
+/// Served by the committed Orleans codec, copier and activator under src/OrleansCodeGen, so it
+/// carries no [GenerateSerializer]; its members are the fields those classes read and write.
+/// </summary>
+public class AddEmployeeResponseDto
+{
+    public bool IsSuccessful { get; set; }
+    public List<ErrorDto> Errors { get; set; }
+}

@@ -1,0 +1,5 @@
+namespace SolmeRel.Shared.Interfaces;
+
+public interface IProfileRequestDto
+{
+}
