@@ -1,7 +1,7 @@
 namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Profile;
 
 /// <summary>
-/// Served by the committed Orleans codec, copier and activator under src/OrleansCodeGen, so it
+/// Served by its committed Orleans classes under src/OrleansCodeGen (Codec_, Copier_...), so it
 /// carries no [GenerateSerializer]; its members are the fields those classes read and write.
 /// </summary>
 public class DeleteRolesRequestDto
