@@ -1,0 +1,12 @@
+namespace SolmeRel.Shared.Dto.MultiBenefit.Client.EmailTemplate;
+
+/// <summary>
+/// Served by its committed Orleans classes under src/OrleansCodeGen (Codec_, Copier_...), so it
+/// carries no [GenerateSerializer]; its members are the fields those classes read and write.
+/// </summary>
+public class EmailTemplateResponseDto
+{
+    public int CategoryId { get; set; }
+    public string Name { get; set; }
+    public string TemplateBody { get; set; }
+}

@@ -1,0 +1,10 @@
+namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Profile;
+
+/// <summary>
+/// Served by its committed Orleans classes under src/OrleansCodeGen (Codec_, Copier_...), so it
+/// carries no [GenerateSerializer]; its members are the fields those classes read and write.
+/// </summary>
+public class DeleteRolesRequestDto
+{
+    public List<long> RoleIds { get; set; }
+}

@@ -1,0 +1,11 @@
+namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Profile;
+
+/// <summary>
+/// Served by its committed Orleans classes under src/OrleansCodeGen (Codec_, Copier_...), so it
+/// carries no [GenerateSerializer]; its members are the fields those classes read and write.
+/// </summary>
+public class UpdateProfileRequestDto
+{
+    public string Name { get; set; }
+    public long ProfileId { get; set; }
+}
