@@ -14,7 +14,8 @@ using SolmeRel.Shared.Wrappers;
 namespace SolmeRel.Shared.Tests;
 
 // J3: request validation through Validator.TryValidateObject. WhitelistHtmlTagsAttribute keeps its
-// tags in a static property, so only NoteForm below uses it in this assembly.
+// tags in a static property, so the classes that use it share one collection and never run at once.
+[Collection("WhitelistHtmlTags")]
 public class CoreValidationTests
 {
     public sealed class AmountForm

@@ -11,6 +11,7 @@ using SolmeRel.Shared.Validation;
 
 namespace SolmeRel.Shared.Tests;
 
+[Collection("WhitelistHtmlTags")]
 public class MultiBenefitDtoTests
 {
     // J1: committed codecs (with the copier and codec written for their sets) and a generated DTO
