@@ -34,6 +34,14 @@ public class MultiBenefitDtoTests
             Categories = [new() { Id = 2, Name = "Welcome" }],
             EmailTemplate = new() { CategoryId = 2, Name = "W", TemplateBody = "<p>hi</p>" },
         },
+        new GetFirmBenefitInformationByPeriodIdResponseDto
+        {
+            MainBenefitCategoryId = 4, MainBenefitCategoryName = "Food",
+            Benefits = [new() { SubBenefitCategoryId = 8, SubBenefitCategoryName = "Meal", IsDefaultTrfBudget = true, Profiles = [1, 2] }],
+            FirmGroups = [new()],
+            TotalRequestAmount = 10.5m, TotalRequestAmountOfFirmGroup = 20.25m,
+            TotalRequestAmountOfSubMentorGroup = 30m, TotalRequestAmountOfMainMentorGroup = 40.75m,
+        },
     };
 
     [Theory]

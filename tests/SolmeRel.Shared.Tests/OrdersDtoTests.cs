@@ -68,6 +68,9 @@ public class OrdersDtoTests
 
         var add = new FlexoMBAddExistingContactRequestDto { ContactIdAndGsmList = [new ExistingContactRequestDto { ContactId = 8, GsmPhone = "555" }], GocId = 6 };
         Assert.Equal("""{"contactIdAndGsmList":[{"ContactId":8,"GsmPhone":"555"}],"gocId":6}""", add.ToJson());
+
+        var menu = new MenuItemsDto { id = 1, children = [new MenuItemsDto { id = 2, text = "Sub" }] };
+        Assert.Contains(""","items":[{"id":2,"text":"Sub",""", JsonSerializer.Serialize(menu));
     }
 
     [Theory]

@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 
 namespace SolmeRel.Shared.Dto.Common;
 
-public class MenuItemsDto
+public partial class MenuItemsDto
 {
     public int id { set; get; }
 

@@ -6,7 +6,7 @@ namespace SolmeRel.Shared.Dto.Common;
 /// Portal menu items model class
 /// </summary>
 [GenerateSerializer]
-public sealed class MenuItemsDto
+public sealed partial class MenuItemsDto
 {
     /// <summary>
     /// Price list object

@@ -6,7 +6,7 @@ using SolmeRel.Shared.Enums;
 namespace SolmeRel.Shared.Dto.Orders;
 
 [GeneratedCode("NJsonSchema", "13.15.10.0 (NJsonSchema v10.6.10.0 (Newtonsoft.Json v13.0.0.0))")]
-public sealed class GrdOrderPasscardConfirmDto
+public sealed partial class GrdOrderPasscardConfirmDto
 {
     [JsonPropertyName("id")]
     public int Id { get; set; }

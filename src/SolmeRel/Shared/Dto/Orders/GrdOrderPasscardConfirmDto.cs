@@ -13,7 +13,7 @@ namespace SolmeRel.Shared.Dto.Orders;
 /// Carries the card delivery details for one order: who receives it, where, and through which
 /// branch. It has no Orleans serializer attribute, so it relies on plain System.Text.Json.
 /// </summary>
-public class GrdOrderPasscardConfirmDto {
+public partial class GrdOrderPasscardConfirmDto {
     public string ReceiveBy { get; set; }
     public string ReceiveByTel { get; set; }
     public string ReceiveByType { get; set; }
@@ -21,7 +21,6 @@ public class GrdOrderPasscardConfirmDto {
     public int ReceiveAddrCountryId { get; set; }
     public int ReceiveAddrProvinceId { get; set; }
     public string ReceiveAddrZipcode { get; set; }
-    public int BranchId { get; set; }
     public List<string> FlexElements { get; set; }
 }
 

@@ -1,4 +1,3 @@
-using SolmeRel.Shared.Entity.MultiBenefit.Benefit;
 using SolmeRel.Shared.Entity.MultiBenefit.FirmGroup;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -12,7 +11,7 @@ namespace SolmeRel.Shared.Dto.MultiBenefit.Client.Benefit;
 /// and main mentor group level.
 /// </summary>
 [DataContract]
-public class GetFirmBenefitInformationByPeriodIdResponseDto
+public partial class GetFirmBenefitInformationByPeriodIdResponseDto
 {
     // firma grupları 
     [DataMember]

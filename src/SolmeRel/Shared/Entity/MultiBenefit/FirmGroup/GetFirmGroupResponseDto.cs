@@ -1,0 +1,8 @@
+using Orleans;
+
+namespace SolmeRel.Shared.Entity.MultiBenefit.FirmGroup;
+
+[GenerateSerializer]
+public class GetFirmGroupResponseDto
+{
+}
