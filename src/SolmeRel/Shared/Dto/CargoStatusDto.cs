@@ -6,7 +6,7 @@ namespace SolmeRel.Shared.Dto;
 /// Both members are optional, so an empty status with neither set is valid.
 /// </summary>
 [GenerateSerializer]
-public class CargoStatusDto
+public partial class CargoStatusDto
 {
     [Id(0)] public string? YkOperationMessage { get; init; }
     [Id(1)] public decimal? AnkaOrderId { get; init; }
