@@ -10,7 +10,7 @@ public sealed class GetPaymentTypeRequestDto
     /// Id values are the wire field keys; renumbering breaks exchange between services.
     /// </summary>
     [Id(0)]
-    public int ServiceId { get; }
+    public int ServiceId { get; set; }
     [Id(1)]
     public int PaymentTypeId { get; set; }
 }
