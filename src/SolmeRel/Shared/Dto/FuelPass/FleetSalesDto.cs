@@ -6,6 +6,7 @@ namespace SolmeRel.Shared.Dto.FuelPass;
 /// running the old shape.
 /// </summary>
 [Serializable]
+[GenerateSerializer]
 [Alias("FleetProvider.FleetSalesDto")]
 public class FleetSalesDto
 {
