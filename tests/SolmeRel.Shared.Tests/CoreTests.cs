@@ -153,9 +153,9 @@ public class CoreValidationTests
     }
 
     [Fact]
-    public void RegexValidationIf_ThrowsOnNullUnderCondition()
+    public void RegexValidationIf_FailsOnNullUnderCondition()
     {
-        Assert.Throws<InvalidOperationException>(() => Errors(new CodeForm { Service = MisatroServiceType.Caribou }));
+        Assert.Equal("Not Valid", Assert.Single(Errors(new CodeForm { Service = MisatroServiceType.Caribou })));
     }
 
     [Fact]

@@ -60,9 +60,9 @@ public sealed class RegexValidationIfAttribute : ValidationAttribute
             // unless the pattern is anchored with ^ and $.
             Regex regex = new Regex(ExtCardNoRegex);
 
-            // Throws instead of failing validation when the value is null or not a string, but
+            // Fails validation when the value is null or not a string, but
             // only when the condition holds.
-            if (!regex.IsMatch(regexVal ?? throw new InvalidOperationException()))
+            if (regexVal == null || !regex.IsMatch(regexVal))
             {
                 return new ValidationResult(this.FormatErrorMessage(validationContext.DisplayName));
             }
