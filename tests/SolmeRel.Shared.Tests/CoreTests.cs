@@ -13,9 +13,7 @@ using SolmeRel.Shared.Wrappers;
 
 namespace SolmeRel.Shared.Tests;
 
-// J3: request validation through Validator.TryValidateObject. WhitelistHtmlTagsAttribute keeps its
-// tags in a static property, so the classes that use it share one collection and never run at once.
-[Collection("WhitelistHtmlTags")]
+// J3: request validation through Validator.TryValidateObject.
 public class CoreValidationTests
 {
     public sealed class AmountForm
@@ -57,6 +55,8 @@ public class CoreValidationTests
     {
         [WhitelistHtmlTags(new[] { "b", "i" })]
         public string? Note { get; set; }
+        [WhitelistHtmlTags("p")]
+        public string? Title { get; set; }
     }
 
     public sealed class MisnamedForm
@@ -172,10 +172,18 @@ public class CoreValidationTests
     [InlineData("<b>bold</b> and <i>it</i>", true)]
     [InlineData("<B>bold</B>", false)]
     [InlineData("line<br/>", false)]
+    [InlineData("<img src=\"http://x/y.png\">", false)]
     public void WhitelistHtmlTags_AllowsOnlyListedTags(string note, bool valid)
     {
         var errors = Errors(new NoteForm { Note = note });
         Assert.Equal(valid ? null : "Invalid html tags detected in Note", errors.SingleOrDefault());
+    }
+
+    [Fact]
+    public void WhitelistHtmlTags_EachPropertyKeepsItsOwnList()
+    {
+        Assert.Empty(Errors(new NoteForm { Note = "<b>bold</b>", Title = "<p>title</p>" }));
+        Assert.Equal("Invalid html tags detected in Title", Assert.Single(Errors(new NoteForm { Title = "<b>bold</b>" })));
     }
 
     [Fact]

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using System.Reflection;
 using System.Text.Json;
 using Microsoft.Extensions.DependencyInjection;
 using Orleans.Serialization;
@@ -7,11 +6,9 @@ using Orleans.Serialization.Cloning;
 using SolmeRel.Shared.Dto.MultiBenefit.Client.Benefit;
 using SolmeRel.Shared.Dto.MultiBenefit.Client.EmailTemplate;
 using SolmeRel.Shared.Dto.MultiBenefit.Employee;
-using SolmeRel.Shared.Validation;
 
 namespace SolmeRel.Shared.Tests;
 
-[Collection("WhitelistHtmlTags")]
 public class MultiBenefitDtoTests
 {
     // J1: committed codecs (with the copier and codec written for their sets) and a generated DTO
@@ -60,14 +57,11 @@ public class MultiBenefitDtoTests
         Assert.Equal(JsonSerializer.Serialize(dto), JsonSerializer.Serialize(copy));
     }
 
-    // J3: the template body passes the whitelisted tags and refuses any other. The attribute keeps
-    // its tags in a static property that each construction replaces, so the DTO's own attribute is
-    // built right before validating.
+    // J3: the template body passes the whitelisted tags and refuses any other.
     [Fact]
     public void AddEmailTemplate_TemplateBody_AllowsOnlyWhitelistedTags()
     {
         var dto = new AddEmailTemplateRequestDto { CategoryId = 1, Name = "Welcome", TemplateBody = "<p><b>Hi</b><br/></p>" };
-        typeof(AddEmailTemplateRequestDto).GetProperty(nameof(dto.TemplateBody))!.GetCustomAttribute<WhitelistHtmlTagsAttribute>();
 
         var allowed = Validator.TryValidateObject(dto, new ValidationContext(dto), null, true);
         dto.TemplateBody = "<p>Hi</p><script>x</script>";

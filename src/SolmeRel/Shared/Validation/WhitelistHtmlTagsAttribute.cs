@@ -16,12 +16,14 @@ public sealed class WhitelistHtmlTagsAttribute : ValidationAttribute
     /// Group 2 captures the tag name after "&lt;" or "&lt;/", up to the first whitespace, "&gt;" or
     /// "/".
     /// </summary>
-    private static Regex regex = new Regex("(</?([^\\s>/]*)([^>/]*)/?>)");
+    private static Regex regex = new Regex("(</?([^\\s>/]*)([^>]*?)/?>)");
 
     /// <summary>
     /// Static, so it is shared across every instance, and each constructor call replaces it.
     /// </summary>
     public static IEnumerable<string> AllowedTags { get; private set; }
+
+    private readonly IEnumerable<string> allowedTagsForInstance;
 
     public override bool RequiresValidationContext => true;
 
@@ -32,6 +34,7 @@ public sealed class WhitelistHtmlTagsAttribute : ValidationAttribute
     public WhitelistHtmlTagsAttribute(params string[] allowedTags) : base("Invalid html tags detected")
     {
         AllowedTags = allowedTags;
+        allowedTagsForInstance = allowedTags;
     }
 
     /// <summary>
@@ -65,10 +68,10 @@ public sealed class WhitelistHtmlTagsAttribute : ValidationAttribute
     /// Private method to validate all tags
     /// </summary>
     /// <param name="input">Original value that needs validating</param>
-    private static bool AllTagsValid(string input)
+    private bool AllTagsValid(string input)
     {
         // Names are trimmed and compared case-sensitively. With "b" allowed, "<b>hi</b>" passes
         // but "<B>" fails. Input without tags passes.
-        return regex.Matches(input).OfType<Match>().Select(m => m.Groups[2].Value).All(t => AllowedTags.Contains(t.Trim()));
+        return regex.Matches(input).OfType<Match>().Select(m => m.Groups[2].Value).All(t => allowedTagsForInstance.Contains(t.Trim()));
     }
 }
