@@ -16,7 +16,7 @@ public class CommonDtoTests
         return (read, Services.GetRequiredService<DeepCopier>().Copy(read));
     }
 
-    // J1, committed codecs: each type is served by its committed Codec_/Copier_ (not a generated one).
+    // Committed codecs: each type is served by its committed Codec_/Copier_ (not a generated one).
     [Fact]
     public void Committed_codecs_serve_and_round_trip_their_dtos()
     {
@@ -45,7 +45,7 @@ public class CommonDtoTests
         }
     }
 
-    // J1, generated codecs with nested members.
+    // Generated codecs with nested members.
     [Fact]
     public void Generated_dto_with_nested_members_round_trips_and_deep_copies()
     {
@@ -66,7 +66,7 @@ public class CommonDtoTests
         Assert.NotSame(read.OrderHistory.CargoInfo, copy.OrderHistory.CargoInfo);
     }
 
-    // J9: MailAppInsertDto built from its constructor's arguments.
+    // MailAppInsertDto built from its constructor's arguments.
     [Theory]
     [InlineData("a(1)@x.com", "c(2)@x.com", null, null, "a[1]@x.com", "c[2]@x.com", 0, 1L)]
     [InlineData("a@x.com", null, "/f/a.pdf", 0L, "a@x.com", null, 1, 1L)]

@@ -13,7 +13,7 @@ using SolmeRel.Shared.Wrappers;
 
 namespace SolmeRel.Shared.Tests;
 
-// J3: request validation through Validator.TryValidateObject.
+// Request validation through Validator.TryValidateObject.
 public class CoreValidationTests
 {
     public sealed class AmountForm
@@ -79,7 +79,7 @@ public class CoreValidationTests
     }
 
     [Fact]
-    public void J3_RegisterModel_ValidatesItsRules()
+    public void RegisterModel_ValidatesItsRules()
     {
         var model = new RegisterModel
         {
@@ -205,7 +205,7 @@ public class CoreHelperTests
     }
 
     [Fact]
-    public void J4_FormatHelper_CleansAndFormatsInput()
+    public void FormatHelper_CleansAndFormatsInput()
     {
         Assert.Equal("5321234567", "0 532 123-45 67".ClearGsm());
         Assert.Equal("ali@firma.com", " ali @firma.com ".ClearEmail());
@@ -246,7 +246,7 @@ public class CoreHelperTests
     }
 
     [Fact]
-    public void J4_CurrencyText_UsesTurkishLayoutWithoutSymbol()
+    public void CurrencyText_UsesTurkishLayoutWithoutSymbol()
     {
         InCulture("en-US", () =>
         {
@@ -262,7 +262,7 @@ public class CoreHelperTests
     [InlineData("items[2].Name", 3)]
     [InlineData("items", null)]
     [InlineData("items[2", null)]
-    public void J4_ArrayHelper_GivesOneBasedIndex(string item, int? expected)
+    public void ArrayHelper_GivesOneBasedIndex(string item, int? expected)
     {
         Assert.Equal(expected, item.GetIndexOfStringItem());
     }
@@ -274,7 +274,7 @@ public class CoreHelperTests
     }
 
     [Fact]
-    public void J5_EnumHelper_LooksUpDescriptionsAndUrlNamesBothWays()
+    public void EnumHelper_LooksUpDescriptionsAndUrlNamesBothWays()
     {
         Assert.Equal("Syritix Yakıt", MisatroServiceType.FuelPass.GetEnumDescription());
         Assert.Equal("SyritixYakit", MisatroServiceType.FuelPass.GetNameInURLFromType());
@@ -307,7 +307,7 @@ public class CoreHelperTests
         new JwtSecurityTokenHandler().WriteToken(new JwtSecurityToken(claims: claims, expires: DateTime.UtcNow.AddHours(1)));
 
     [Fact]
-    public void J6_JwtTokenHelper_ReadsIdAndData()
+    public void JwtTokenHelper_ReadsIdAndData()
     {
         var jti = Guid.NewGuid();
         var token = Token(new Claim(JwtRegisteredClaimNames.Jti, jti.ToString()), new Claim("UserName", "ali"));
@@ -332,7 +332,7 @@ public class CoreHelperTests
     }
 
     [Fact]
-    public void J7_PagedResponse_ComputesPagingFigures()
+    public void PagedResponse_ComputesPagingFigures()
     {
         var page = new PagedResponse<List<int>>([21, 22, 23, 24, 25], totalRecords: 25, pageSize: 10, pageNumber: 3);
         Assert.True(page.Succeeded);
@@ -359,7 +359,7 @@ public class CoreHelperTests
     }
 
     [Fact]
-    public void J8_GeneralExtensions_CheckLoginsAndGuids()
+    public void GeneralExtensions_CheckLoginsAndGuids()
     {
         var appLogin = new MerlinLoginResponse { Token = "t", IsSuccess = true };
         Assert.False(appLogin.IsValid());
@@ -376,7 +376,7 @@ public class CoreHelperTests
     }
 
     [Fact]
-    public void J8_HttpContextExtensions_BuildsBaseUrl()
+    public void HttpContextExtensions_BuildsBaseUrl()
     {
         var context = new DefaultHttpContext();
         context.Request.Scheme = "https";

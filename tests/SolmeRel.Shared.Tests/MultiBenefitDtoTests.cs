@@ -11,7 +11,7 @@ namespace SolmeRel.Shared.Tests;
 
 public class MultiBenefitDtoTests
 {
-    // J1: committed codecs (with the copier and codec written for their sets) and a generated DTO
+    // Committed codecs (with the copier and codec written for their sets) and a generated DTO
     // that nests committed ones, through the serializer and deep copier that AddSerializer() loads.
     public static TheoryData<object> Dtos => new()
     {
@@ -57,7 +57,7 @@ public class MultiBenefitDtoTests
         Assert.Equal(JsonSerializer.Serialize(dto), JsonSerializer.Serialize(copy));
     }
 
-    // J3: the template body passes the whitelisted tags and refuses any other.
+    // The template body passes the whitelisted tags and refuses any other.
     [Fact]
     public void AddEmailTemplate_TemplateBody_AllowsOnlyWhitelistedTags()
     {
