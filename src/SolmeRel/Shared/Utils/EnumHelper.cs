@@ -31,8 +31,8 @@ public static class EnumHelper
             description = ignoreCase ? description.ToLower() : description;
             if (Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute)) is DescriptionAttribute attribute)
             {
-                var description1 = ignoreCase ? attribute.Description.ToLower() : attribute.Description;
-                if (description1 == description)
+                var attributeDescription = ignoreCase ? attribute.Description.ToLower() : attribute.Description;
+                if (attributeDescription == description)
                 {
                     return (T)field.GetValue(null)!;
                 }
@@ -70,8 +70,8 @@ public static class EnumHelper
             urlName = ignoreCase ? urlName.ToLower() : urlName;
             if (Attribute.GetCustomAttribute(field, typeof(URLNameAttribute)) is URLNameAttribute attribute)
             {
-                var urlname1 = ignoreCase ? attribute.URLName.ToLower() : attribute.URLName;
-                if (urlname1 == urlName)
+                var attributeUrlName = ignoreCase ? attribute.URLName.ToLower() : attribute.URLName;
+                if (attributeUrlName == urlName)
                 {
                     return (T)field.GetValue(null)!;
                 }

@@ -61,8 +61,7 @@ public sealed class PagedResponse<T> : Response<T> where T : IEnumerable
         TotalRecords = totalRecords;
         // Rounds up so a partial last page counts: 25 records at size 10 gives 3 pages. A PageSize
         // of 0 makes Convert.ToInt32 throw OverflowException.
-        int num = Convert.ToInt32(Math.Ceiling((double)TotalRecords / PageSize));
-        TotalPages = num;
+        TotalPages = Convert.ToInt32(Math.Ceiling((double)TotalRecords / PageSize));
         HasNext = PageNumber < TotalPages;
         HasPrevious = PageNumber != 1;
         // One-based record range. Page 3 of size 10 over 25 records gives FirstPage 21, and
