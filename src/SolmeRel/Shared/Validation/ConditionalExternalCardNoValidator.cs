@@ -29,12 +29,12 @@ namespace SolmeRel.Shared.Validation
             if (serviceProperty == null)
             {
                 // A misnamed property surfaces as a validation failure rather than an exception.
-                return new ValidationResult($"UI Error");
+                return new ValidationResult("UI Error");
             }
             PropertyInfo? selectionProperty = validationContext.ObjectType.GetProperty(this.IsSelectedPropName);
             if (selectionProperty == null)
             {
-                return new ValidationResult($"UI Error");
+                return new ValidationResult("UI Error");
             }
 
             object? serviceType = serviceProperty.GetValue(validationContext.ObjectInstance);

@@ -29,10 +29,10 @@ public class MobileChequeAmountValidationAttribute : ValidationAttribute
         if (Equals(serviceType, MisatroServiceType.RestaurantPass) || Equals(serviceType, MisatroServiceType.GiftPass) || Equals(serviceType, MisatroServiceType.BusinessPass))
         {
             decimal? amount = value as decimal?;
-            decimal minAmount = Convert.ToDecimal(1);
-            decimal maxAmount = Convert.ToDecimal(15000);
-            // Bounds are inclusive, 1 to 15000. A null amount matches neither pattern and passes.
-            if (amount is < 1m or > 15000m)
+            decimal minAmount = 1m;
+            decimal maxAmount = 15000m;
+            // Bounds are inclusive, 1 to 15000. A null amount fails neither comparison and passes.
+            if (amount < minAmount || amount > maxAmount)
                 return new ValidationResult($"Çekin aylık tutarı {minAmount} TL ile {maxAmount} TL arasında olmalıdır.");
             return ValidationResult.Success;
         }
