@@ -9,7 +9,7 @@ var services = new ServiceCollection().AddSerializer().BuildServiceProvider();
 var serializer = services.GetRequiredService<Serializer>();
 var copier = services.GetRequiredService<DeepCopier>();
 
-var filter = new PageFilterRequestDto { Page = 2, PageSize = 40, SortColumnName = "Name", FilterColumnNames = ["Name"] };
+var filter = new PageFilterRequestDto { Page = 2, PageSize = GlobalConstants.DefaultPageSize, SortColumnName = "Name", FilterColumnNames = ["Name"] };
 var read = serializer.Deserialize<PageFilterRequestDto>(serializer.SerializeToArray(filter))!;
 var copy = copier.Copy(read)!;
 Console.WriteLine($"PageFilterRequestDto round trip: page {read.Page}, size {read.PageSize}, sort {read.SortColumnName}; copy sorts by {copy.SortColumnName}");
