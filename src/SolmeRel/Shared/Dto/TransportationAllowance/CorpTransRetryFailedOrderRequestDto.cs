@@ -8,7 +8,7 @@ namespace SolmeRel.Shared.Dto.TransportationAllowance
     public sealed class CorpTransRetryFailedOrderRequestDto
     {
         [System.Text.Json.Serialization.JsonPropertyName("chargingRecordId")]
-        [System.ComponentModel.DataAnnotations.Range(1D, 9.2233720368547758E+18D, ErrorMessage = "Kayıt no uygun sınırda değil.")]
+        [System.ComponentModel.DataAnnotations.Range(1D, long.MaxValue, ErrorMessage = "Kayıt no uygun sınırda değil.")]
         public decimal ChargingRecordId { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("transportationCardNo")]

@@ -19,7 +19,7 @@ namespace SolmeRel.Shared.Dto.FlexoGift.GiftPackages
     {
         [JsonPropertyName("newAmount")]
         [Required(ErrorMessage = "Tutar boş bırakılamaz.")]
-        [Range(1, 2147483647, ErrorMessage = "0 TL üzerinde bir tutar girmelisiniz.")]
+        [Range(1, int.MaxValue, ErrorMessage = "0 TL üzerinde bir tutar girmelisiniz.")]
         public decimal NewAmount { get; set; }
 
         [JsonPropertyName("giftPackageId")]

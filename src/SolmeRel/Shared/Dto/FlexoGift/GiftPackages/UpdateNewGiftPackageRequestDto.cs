@@ -43,7 +43,7 @@ namespace SolmeRel.Shared.Dto.FlexoGift.GiftPackages
 
         [JsonPropertyName("amount")]
         [Required(ErrorMessage = "Tutar boş bırakılamaz.")]
-        [Range(1, 2147483647, ErrorMessage = "0 TL üzerinde bir tutar girmelisiniz.")]
+        [Range(1, int.MaxValue, ErrorMessage = "0 TL üzerinde bir tutar girmelisiniz.")]
         public decimal Amount { get; set; }
 
     }

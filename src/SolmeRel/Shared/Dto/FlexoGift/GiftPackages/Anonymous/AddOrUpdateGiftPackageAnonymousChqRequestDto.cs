@@ -25,7 +25,7 @@ namespace SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Anonymous
 
         [JsonPropertyName("amount")]
         [Required(ErrorMessage = "Kod/Paket tutarı boş bırakılamaz.")]
-        [Range(1, 2147483647, ErrorMessage = "0 TL üzerinde Kod/Paket tutarı girmelisiniz.")]
+        [Range(1, int.MaxValue, ErrorMessage = "0 TL üzerinde Kod/Paket tutarı girmelisiniz.")]
         public decimal? Amount { get; set; }
 
         [JsonPropertyName("bookCount")]

@@ -20,7 +20,7 @@ public sealed class AssignBenefitToPeriodDetailsRequestDto
     /// Atanacak hak alt kategorisi Id değeri
     /// </summary>
     [System.Text.Json.Serialization.JsonPropertyName("benefitSubCategoryId")]
-    [System.ComponentModel.DataAnnotations.Range(0, 9223372036854775807)]
+    [System.ComponentModel.DataAnnotations.Range(0, long.MaxValue)]
     public long BenefitSubCategoryId { get; set; }
 
     /// <summary>

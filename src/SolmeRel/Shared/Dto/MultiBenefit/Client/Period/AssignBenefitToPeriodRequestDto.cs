@@ -16,7 +16,7 @@ public sealed class AssignBenefitToPeriodRequestDto
     /// Dönem Id değeri bilgisi
     /// </summary>
     [System.Text.Json.Serialization.JsonPropertyName("periodId")]
-    [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+    [System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
     public int PeriodId { get; set; }
 
     /// <summary>

@@ -16,7 +16,7 @@ public sealed class DeletePeriodEmployeesRequestDto
     /// Dönem Id değeri bilgisi
     /// </summary>
     [System.Text.Json.Serialization.JsonPropertyName("periodId")]
-    [System.ComponentModel.DataAnnotations.Range(1, 2147483647, ErrorMessage = "Dönem bulunamadı.")]
+    [System.ComponentModel.DataAnnotations.Range(1, int.MaxValue, ErrorMessage = "Dönem bulunamadı.")]
     public int PeriodId { get; set; }
 
     /// <summary>
