@@ -10,7 +10,7 @@ namespace SolmeRel.Shared.Dto.Payment;
 public class CurrentCardTdSecureVerificationStartDto
 {
     /// <summary>
-    /// URL of UCD (Ãœye Ä°ÅŸyeri Sayfa Adresi)
+    /// URL of UCD (Üye İşyeri Sayfa Adresi)
     /// </summary>
     [Id(0)]
     [Required]

@@ -28,7 +28,7 @@ public class TdSecurePaymentStartDto
     public CurrentCreditCardInfosDto TdCurrentCardInfos { get; set; }
 
     /// <summary>
-    /// Only OrderPath, RefPageUrl and the card objects default to null except RefPageUrl, which
+    /// OrderPath, PaymentMethod, SaveOrderData and the card objects default to null; RefPageUrl
     /// starts empty.
     /// </summary>
     [Id(6)]

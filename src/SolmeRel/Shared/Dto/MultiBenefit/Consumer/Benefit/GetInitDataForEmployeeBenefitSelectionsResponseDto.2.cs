@@ -13,7 +13,7 @@ public sealed class GetInitDataForEmployeeBenefitSelectionsResponseDto
     public string SubCategoryName { get; set; } = string.Empty;
     
     /// <summary>
-    /// Sent as a plain flag; the shown code does not check it against the selections.
+    /// Sent as a plain flag; nothing here checks it against the selections.
     /// </summary>
     [JsonPropertyName("isMandatory")]
     public bool IsMandatory { get; set; }

@@ -17,7 +17,7 @@ public sealed class BudgetsResponseDto
     public decimal UsedBudget { get; set; }
 
     /// <summary>
-    /// Sent as given; the shown code never checks that it equals total minus used.
+    /// Sent as given; nothing here checks that it equals total minus used.
     /// </summary>
     [JsonPropertyName("remainingBudget")]
     public decimal RemainingBudget { get; set; }
