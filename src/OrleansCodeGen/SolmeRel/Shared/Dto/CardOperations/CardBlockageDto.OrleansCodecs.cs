@@ -199,10 +199,10 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.CardOperations
             var currentFieldType = field.FieldType;
             if (currentFieldType is null || currentFieldType == this._codecFieldType)
             {
-                var placeholder = new global::SolmeRel.Shared.Dto.CardOperations.CardBlockageDto();
-                global::Orleans.Serialization.Codecs.ReferenceCodec.RecordObject(reader.Session, placeholder);
-                this.Deserialize(ref reader, placeholder);
-                return placeholder;
+                var result = new global::SolmeRel.Shared.Dto.CardOperations.CardBlockageDto();
+                global::Orleans.Serialization.Codecs.ReferenceCodec.RecordObject(reader.Session, result);
+                this.Deserialize(ref reader, result);
+                return result;
             }
 
             return OrleansGeneratedCodeHelper.DeserializeUnexpectedType<TReaderInput, global::SolmeRel.Shared.Dto.CardOperations.CardBlockageDto>(ref reader, ref field);

@@ -150,19 +150,18 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.CreditCards
                 return result;
             }
 
-            var input = original;
             // Subtypes are passed to the context so that their own copier keeps any fields this
             // one does not know.
-            if (input.GetType() != typeof(global::SolmeRel.Shared.Dto.CreditCards.CreditCardsStatusControlDto))
+            if (original.GetType() != typeof(global::SolmeRel.Shared.Dto.CreditCards.CreditCardsStatusControlDto))
             {
-                return context.DeepCopy(input);
+                return context.DeepCopy(original);
             }
 
             result = new global::SolmeRel.Shared.Dto.CreditCards.CreditCardsStatusControlDto();
             // The copy is recorded before it is filled in, so cycles back to the original resolve
             // to this copy.
-            context.RecordCopy(input, result);
-            this.DeepCopy(input, result, context);
+            context.RecordCopy(original, result);
+            this.DeepCopy(original, result, context);
             return result;
         }
 

@@ -60,8 +60,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder {
                 // falls through and is skipped as an unknown field.
                 if (fieldId == 2703067361)
                 {
-                    var values = _codec0.ReadValue(ref reader, header);
-                    setField0(instance, values);
+                    setField0(instance, _codec0.ReadValue(ref reader, header));
                     // After the known field is read, the next header is fetched inside this
                     // branch. A following field can then be consumed without returning to the loop
                     // top.

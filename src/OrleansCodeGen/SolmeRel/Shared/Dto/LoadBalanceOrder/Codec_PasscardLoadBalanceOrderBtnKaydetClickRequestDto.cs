@@ -59,8 +59,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder {
                 // arrives here as null.
                 if (fieldId == 2032018401)
                 {
-                    var value = global::Orleans.Serialization.Codecs.StringCodec.ReadValue(ref reader, header);
-                    setField2(instance, value);
+                    setField2(instance, global::Orleans.Serialization.Codecs.StringCodec.ReadValue(ref reader, header));
                     global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
                     if (header.IsEndBaseOrEndObject)
                     {
@@ -74,8 +73,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder {
 
                 if (fieldId == 2480131779)
                 {
-                    var value = global::Orleans.Serialization.Codecs.Int32Codec.ReadValue(ref reader, header);
-                    setField3(instance, value);
+                    setField3(instance, global::Orleans.Serialization.Codecs.Int32Codec.ReadValue(ref reader, header));
                     global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
                     if (header.IsEndBaseOrEndObject)
                     {
@@ -89,8 +87,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder {
                 // setField0, and the setters are numbered independently of the wire order.
                 if (fieldId == 2532425099)
                 {
-                    var value = global::Orleans.Serialization.Codecs.Int32Codec.ReadValue(ref reader, header);
-                    setField0(instance, value);
+                    setField0(instance, global::Orleans.Serialization.Codecs.Int32Codec.ReadValue(ref reader, header));
                     global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
                     if (header.IsEndBaseOrEndObject)
                     {
@@ -102,8 +99,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.LoadBalanceOrder {
 
                 if (fieldId == 3671115195)
                 {
-                    var value = global::Orleans.Serialization.Codecs.DateTimeCodec.ReadValue(ref reader, header);
-                    setField1(instance, value);
+                    setField1(instance, global::Orleans.Serialization.Codecs.DateTimeCodec.ReadValue(ref reader, header));
                     global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
                     if (header.IsEndBaseOrEndObject)
                     {

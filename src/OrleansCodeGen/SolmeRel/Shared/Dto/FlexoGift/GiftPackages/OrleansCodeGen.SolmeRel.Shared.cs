@@ -101,7 +101,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages
         {
             if (field.IsReference)
             {
-                return (global::SolmeRel.Shared.Dto.FlexoGift.GiftPackages.ProceedToGiftPackageOrderPaymentResponseDto)global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::SolmeRel.Shared.Dto.FlexoGift.GiftPackages.ProceedToGiftPackageOrderPaymentResponseDto, TReaderInput>(ref reader, field);
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::SolmeRel.Shared.Dto.FlexoGift.GiftPackages.ProceedToGiftPackageOrderPaymentResponseDto, TReaderInput>(ref reader, field);
             }
 
             field.EnsureWireTypeTagDelimited();
@@ -202,7 +202,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages
         {
             if (field.IsReference)
             {
-                return (global::SolmeRel.Shared.Dto.FlexoGift.GiftPackages.ProceedToGiftPackageOrderRequestDto)global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::SolmeRel.Shared.Dto.FlexoGift.GiftPackages.ProceedToGiftPackageOrderRequestDto, TReaderInput>(ref reader, field);
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::SolmeRel.Shared.Dto.FlexoGift.GiftPackages.ProceedToGiftPackageOrderRequestDto, TReaderInput>(ref reader, field);
             }
 
             field.EnsureWireTypeTagDelimited();
@@ -363,7 +363,7 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.FlexoGift.GiftPackages
         {
             if (field.IsReference)
             {
-                return (global::SolmeRel.Shared.Dto.FlexoGift.GiftPackages.SelectedCurrentContactRequestDto)global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::SolmeRel.Shared.Dto.FlexoGift.GiftPackages.SelectedCurrentContactRequestDto, TReaderInput>(ref reader, field);
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::SolmeRel.Shared.Dto.FlexoGift.GiftPackages.SelectedCurrentContactRequestDto, TReaderInput>(ref reader, field);
             }
 
             field.EnsureWireTypeTagDelimited();

@@ -379,9 +379,8 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.MultiBenefit.Client.EmailTemplate {
             result = new global::SolmeRel.Shared.Dto.MultiBenefit.Client.EmailTemplate.InitDataForEmailTemplateAddingResponseDto();
             context.RecordCopy(original, result);
             // The list is deep-copied through the same context, so its items keep any sharing they
-            // had with the rest of the graph. The cast relies on ListCopier returning a List of
-            // the same element type.
-            result.Categories = (global::System.Collections.Generic.List<global::SolmeRel.Shared.Dto.MultiBenefit.Client.EmailTemplate.EmailTemplateCategoryResponseDto>)this._copier0.DeepCopy(original.Categories, context);
+            // had with the rest of the graph.
+            result.Categories = this._copier0.DeepCopy(original.Categories, context);
             return result;
         }
 
