@@ -2,8 +2,8 @@ namespace OrleansCodeGen.SolmeRel.Shared.Dto.Merlin
 {
     #pragma warning disable CS1591, CS0618, CS8669
     /// <summary>
-    /// The codec that the committed Copier_ and Activator_MerlinBaseHeaderResponse lacked. Its field
-    /// ids are those the Orleans generator gives the DTO's public properties (GenerateFieldIds =
+    /// Transport codec of MerlinBaseHeaderResponse, beside its copier and activator. Its field ids
+    /// are those the Orleans generator gives the DTO's public properties (GenerateFieldIds =
     /// PublicProperties), written in the order of the committed copier.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "8.0.0.0")]

@@ -3,8 +3,7 @@
 namespace OrleansCodeGen.SolmeRel.Shared.Dto.MobileCheque
 {
     /// <summary>
-    /// The copier that the committed Codec_InitDataForAnonymMobileChqResponseDto lacked: it copies
-    /// the base page data and then the fields that codec writes, in its order.
+    /// Deep copier of InitDataForAnonymMobileChqResponseDto: it copies the base page data and then the fields that codec writes, in its order.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "8.0.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@
 namespace OrleansCodeGen.SolmeRel.Shared.Dto.MultiBenefit.Employee
 {
     /// <summary>
-    /// Transport codec that the committed set (copier, activator) lacked. Fields go in the copier's
+    /// Transport codec of AddEmployeeRequestDto, beside its copier and activator. Fields go in the copier's
     /// order with ascending ids: each is the id that committed codecs give a member of that name
     /// (GetExistingContactsForNewEmployeesResponseDto, CardCloseDataDto); ProfileId, which has no
     /// id there of this order, takes a free id above FullName's.

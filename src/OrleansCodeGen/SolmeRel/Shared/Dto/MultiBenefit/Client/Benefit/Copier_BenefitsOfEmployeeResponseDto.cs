@@ -3,7 +3,7 @@
 namespace OrleansCodeGen.SolmeRel.Shared.Dto.MultiBenefit.Client.Benefit
 {
     /// <summary>
-    /// Deep copier that the committed set (codec only) lacked. Each of the three lists is copied
+    /// Deep copier of BenefitsOfEmployeeResponseDto. Each of the three lists is copied
     /// through a list copier obtained once, in the constructor, so its elements are copied too.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "8.0.0.0")]

@@ -9,7 +9,7 @@
 namespace OrleansCodeGen.SolmeRel.Shared.Dto.MultiBenefit.Client.Budget
 {
     /// <summary>
-    /// Transport codec that the committed set (copier, activator) lacked. Fields go in the copier's
+    /// Transport codec of GetPeriodBudgetByEchelonResponseDto, beside its copier and activator. Fields go in the copier's
     /// order with ascending ids, each the id that committed codecs give a member of that name
     /// (GetPeriodBudgetByProfileResponseDto, GetPeriodEmployeesResponseDto,
     /// GetExistingContactsForNewEmployeesResponseDto).

@@ -1,7 +1,7 @@
 namespace OrleansCodeGen.SolmeRel.Shared.Dto.MultiBenefit.Client.Period
 {
     /// <summary>
-    /// Deep copier that the committed set (codec only) lacked; it copies the four members the codec
+    /// Deep copier of GetPeriodHolidaysByDateRequestDto; it copies the four members its codec
     /// writes.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "8.0.0.0"), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
