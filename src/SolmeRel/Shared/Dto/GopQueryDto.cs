@@ -17,7 +17,7 @@ public sealed class GopQueryDto
     [Id(1)]
     public string? OrderType { get; init; }
     /// <summary>
-    /// #9414 tipsiz olarak geliyor
+    /// tipsiz olarak geliyor
     /// </summary>
     [Id(3)]
     public Int16? ServiceId { get; init; }

@@ -29,8 +29,8 @@ public class MobileChequeAmountValidationAttribute : ValidationAttribute
         if (Equals(serviceType, MisatroServiceType.RestaurantPass) || Equals(serviceType, MisatroServiceType.GiftPass) || Equals(serviceType, MisatroServiceType.BusinessPass))
         {
             decimal? amount = value as decimal?;
-            decimal minAmount = 1m;
-            decimal maxAmount = 15000m;
+            decimal minAmount = Convert.ToDecimal(MisatroChqAmount.Minimum);
+            decimal maxAmount = Convert.ToDecimal(MisatroChqAmount.Maximum);
             // Bounds are inclusive, 1 to 15000. A null amount fails neither comparison and passes.
             if (amount < minAmount || amount > maxAmount)
                 return new ValidationResult($"Çekin aylık tutarı {minAmount} TL ile {maxAmount} TL arasında olmalıdır.");

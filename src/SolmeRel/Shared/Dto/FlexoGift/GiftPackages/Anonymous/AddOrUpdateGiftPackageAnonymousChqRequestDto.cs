@@ -3,6 +3,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
+using SolmeRel.Shared.Enums;
 
 #pragma warning disable 108 // Disable "CS0108 '{derivedDto}.ToJson()' hides inherited member '{dtoBase}.ToJson()'. Use the new keyword if hiding was intended." when an extension method extends a dto with inheritance.
 #pragma warning disable 114 // Disable "CS0114 'RequestDto.ToJson()' hides inherited member 'dtoBase.ToJson()'. To make the current member override that implementation, add the override keyword. Otherwise add the new keyword." when an extension method extends a dto with inheritance.
@@ -30,7 +31,7 @@ namespace SolmeRel.Shared.Dto.FlexoGift.GiftPackages.Anonymous
 
         [JsonPropertyName("bookCount")]
         [Required(ErrorMessage = "Kod/Paket adedi boş bırakılamaz.")]
-        [Range(1, 10000, ErrorMessage = "Kod/Paket adedi {1} ile {2} adet arasında olmalıdır.")]
+        [Range((int)MisatroChqCount.Minimum, (int)MisatroChqCount.Maximum, ErrorMessage = "Kod/Paket adedi {1} ile {2} adet arasında olmalıdır.")]
         public int? BookCount { get; set; }
 
     }
